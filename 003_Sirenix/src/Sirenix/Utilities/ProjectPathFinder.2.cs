@@ -1,0 +1,14 @@
+#region
+
+using System.Diagnostics.CodeAnalysis;
+using UnityEngine;
+
+#endregion
+
+namespace Sirenix.Utilities;
+
+/// <summary>
+/// Empty on purpose: an asset of this type marks where the library's files sit.
+/// </summary>
+public class ProjectPathFinder : ScriptableObject {
+}
