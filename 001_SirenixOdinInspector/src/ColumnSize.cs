@@ -28,12 +28,12 @@ namespace Sirenix.OdinInspector
 			[CallerCount(0)]
 			get
 			{
-				IntPtr intPtr;
+				IntPtr intPtr = IntPtr.Zero;
 				var il2cppmethodInfo = ColumnSize.NativeMethodInfoPtr_get_Auto_Public_Static_get_ColumnSize_0;
 				IntPtr* ptr = null;
 				// Static getter with no arguments, so there is no instance and the argument array
 				// is null.
-				var result = IL2CPP.il2cpp_runtime_invoke(il2cppmethodInfo, IntPtr.Zero, (void**)ptr, out intPtr);
+				var result = IL2CPP.il2cpp_runtime_invoke(il2cppmethodInfo, IntPtr.Zero, (void**)ptr, ref intPtr);
 				// Raises any native exception before the result is unboxed, so a failed call never
 				// reaches the copy below.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);

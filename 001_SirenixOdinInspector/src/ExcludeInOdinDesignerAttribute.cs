@@ -17,8 +17,8 @@ namespace Sirenix.OdinInspector
 		[CachedScanResults(RefRangeStart = 137, RefRangeEnd = 338, XrefRangeStart = 137, XrefRangeEnd = 338, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe ExcludeInOdinDesignerAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExcludeInOdinDesignerAttribute>.NativeClassPtr))
 		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(ExcludeInOdinDesignerAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr intPtr = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExcludeInOdinDesignerAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -53,6 +53,17 @@ public partial class OdinDesignerBindingAttribute : Il2CppSystem.Attribute
 	{
 	}
 
+	public unsafe OdinDesignerBindingAttribute(Il2CppStringArray memberNames)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OdinDesignerBindingAttribute>.NativeClassPtr))
+	{
+		nint num = default(nint);
+		// The native array is the single argument; a null array passes as a zero pointer.
+		nint* ptr = stackalloc nint[1];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(memberNames);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		Il2CppException.RaiseExceptionIfNecessary(num);
+	}
+
 	public OdinDesignerBindingAttribute(params string[] memberNames)
 		: this(new Il2CppStringArray(memberNames))
 	{

@@ -63,10 +63,10 @@ public sealed class RequiredInPrefabAssetsAttribute : Il2CppSystem.Attribute
     {
         // The native object is allocated by the chained constructor before its native
         // parameterless constructor runs here.
-        IntPtr exc;
+        IntPtr exc = IntPtr.Zero;
         // Null argument array, since the native constructor takes no parameters.
         void** ptr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         // Rethrows any exception from the native constructor as a managed one. The native object
         // has already been allocated by then.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -77,11 +77,11 @@ public sealed class RequiredInPrefabAssetsAttribute : Il2CppSystem.Attribute
     public unsafe RequiredInPrefabAssetsAttribute(string errorMessage)
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RequiredInPrefabAssetsAttribute>.NativeClassPtr))
     {
-        IntPtr exc;
+        IntPtr exc = IntPtr.Zero;
         // One slot, holding the converted native string as the single constructor argument.
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(errorMessage);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -63,10 +63,10 @@ public sealed class RequiredInPrefabInstancesAttribute : Il2CppSystem.Attribute
     {
         // By this point the chained constructor has allocated an uninitialized native object; this
         // calls the native parameterless constructor on it.
-        IntPtr exc;
+        IntPtr exc = IntPtr.Zero;
         // No arguments are passed, so the argument array pointer stays null.
         void** ptr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         // A native exception raised by the constructor surfaces here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -76,11 +76,11 @@ public sealed class RequiredInPrefabInstancesAttribute : Il2CppSystem.Attribute
     public unsafe RequiredInPrefabInstancesAttribute(string errorMessage)
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RequiredInPrefabInstancesAttribute>.NativeClassPtr))
     {
-        IntPtr exc;
+        IntPtr exc = IntPtr.Zero;
         // Single-slot argument array on the stack. It holds the native copy of errorMessage.
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(errorMessage);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

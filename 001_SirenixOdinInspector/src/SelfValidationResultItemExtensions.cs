@@ -40,6 +40,44 @@ namespace Sirenix.OdinInspector {
         return ref WithMetaData(ref resultItem, value, new Il2CppReferenceArray<Il2CppSystem.Attribute>(attributes));
       }
 
+    public static unsafe ref SelfValidationResult.ResultItem WithMetaData(ref SelfValidationResult.ResultItem resultItem, string name, Il2CppSystem.Object value, Il2CppReferenceArray<Il2CppSystem.Attribute> attributes)
+      {
+        IntPtr* args = stackalloc IntPtr[4];
+        // The item is a value type passed by reference, so the native side gets the address of its
+        // unboxed data and records the metadata there.
+        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(resultItem));
+        args[1] = IL2CPP.ManagedStringToIl2Cpp(name);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(value);
+        args[3] = IL2CPP.Il2CppObjectBaseToPtr(attributes);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithMetaData_Public_Static_byref_ResultItem_byref_ResultItem_String_Object_Il2CppReferenceArray_1_Attribute_0, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return ref resultItem;
+      }
+
+    public static unsafe ref SelfValidationResult.ResultItem WithMetaData(ref SelfValidationResult.ResultItem resultItem, Il2CppSystem.Object value, Il2CppReferenceArray<Il2CppSystem.Attribute> attributes)
+      {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(resultItem));
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(attributes);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithMetaData_Public_Static_byref_ResultItem_byref_ResultItem_Object_Il2CppReferenceArray_1_Attribute_0, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return ref resultItem;
+      }
+
+    /// <summary>
+    /// A static class has no class pointer store, so the class pointer is a local here.
+    /// </summary>
+    static SelfValidationResultItemExtensions()
+    {
+      IntPtr classPtr = IL2CPP.GetIl2CppClass("Sirenix.OdinInspector.Attributes.dll", "Sirenix.OdinInspector", "SelfValidationResultItemExtensions");
+      IL2CPP.il2cpp_runtime_class_init(classPtr);
+      NativeMethodInfoPtr_WithMetaData_Public_Static_byref_ResultItem_byref_ResultItem_String_Object_Il2CppReferenceArray_1_Attribute_0 = IL2CPP.GetIl2CppMethod(classPtr, isGeneric: false, "WithMetaData", "Sirenix.OdinInspector.SelfValidationResult/ResultItem&", "Sirenix.OdinInspector.SelfValidationResult/ResultItem&", "System.String", "System.Object", "System.Attribute[]");
+      NativeMethodInfoPtr_WithMetaData_Public_Static_byref_ResultItem_byref_ResultItem_Object_Il2CppReferenceArray_1_Attribute_0 = IL2CPP.GetIl2CppMethod(classPtr, isGeneric: false, "WithMetaData", "Sirenix.OdinInspector.SelfValidationResult/ResultItem&", "Sirenix.OdinInspector.SelfValidationResult/ResultItem&", "System.Object", "System.Attribute[]");
+    }
+
     /// <summary>
     /// Native method handles are resolved once per process and shared by every call.
     /// </summary>
@@ -89,6 +127,17 @@ namespace Sirenix.OdinInspector {
       /// Allocates a native object and then runs its native constructor. Allocation alone does not
       /// run the constructor body.
       /// </summary>
+      static __c__DisplayClass6_0()
+      {
+        // The closure is a nested class of the extensions class, found by its native name.
+        Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sirenix.OdinInspector.Attributes.dll", "Sirenix.OdinInspector", "SelfValidationResultItemExtensions"), "<>c__DisplayClass6_0");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr);
+        NativeFieldInfoPtr_path = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr, "path");
+        NativeFieldInfoPtr_onClick = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr, "onClick");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void");
+        NativeMethodInfoPtr__WithContextClick_b__0_Internal_IEnumerable_1_ContextMenuItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr, isGeneric: false, "<WithContextClick>b__0", "System.Collections.Generic.IEnumerable`1<Sirenix.OdinInspector.SelfValidationResult/ContextMenuItem>");
+      }
+
       [CallerCount(2702)]
       [CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
       public unsafe __c__DisplayClass6_0()
@@ -164,6 +213,18 @@ namespace Sirenix.OdinInspector {
       private static readonly IntPtr NativeFieldInfoPtr_onClick;
       private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
       private static readonly IntPtr NativeMethodInfoPtr__WithContextClick_b__0_Internal_IEnumerable_1_ContextMenuItem_0;
+
+      static __c__DisplayClass7_0()
+      {
+        // The closure is a nested class of the extensions class, found by its native name.
+        Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sirenix.OdinInspector.Attributes.dll", "Sirenix.OdinInspector", "SelfValidationResultItemExtensions"), "<>c__DisplayClass7_0");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr);
+        NativeFieldInfoPtr_path = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, "path");
+        NativeFieldInfoPtr_on = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, "on");
+        NativeFieldInfoPtr_onClick = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, "onClick");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void");
+        NativeMethodInfoPtr__WithContextClick_b__0_Internal_IEnumerable_1_ContextMenuItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, isGeneric: false, "<WithContextClick>b__0", "System.Collections.Generic.IEnumerable`1<Sirenix.OdinInspector.SelfValidationResult/ContextMenuItem>");
+      }
 
       [CallerCount(2702)]
       [CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -245,6 +306,16 @@ namespace Sirenix.OdinInspector {
       private static readonly IntPtr NativeFieldInfoPtr_onContextClick;
       private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
       private static readonly IntPtr NativeMethodInfoPtr__WithContextClick_b__0_Internal_IEnumerable_1_ContextMenuItem_0;
+
+      static __c__DisplayClass8_0()
+      {
+        // The closure is a nested class of the extensions class, found by its native name.
+        Il2CppClassPointerStore<__c__DisplayClass8_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sirenix.OdinInspector.Attributes.dll", "Sirenix.OdinInspector", "SelfValidationResultItemExtensions"), "<>c__DisplayClass8_0");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass8_0>.NativeClassPtr);
+        NativeFieldInfoPtr_onContextClick = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass8_0>.NativeClassPtr, "onContextClick");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass8_0>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void");
+        NativeMethodInfoPtr__WithContextClick_b__0_Internal_IEnumerable_1_ContextMenuItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass8_0>.NativeClassPtr, isGeneric: false, "<WithContextClick>b__0", "System.Collections.Generic.IEnumerable`1<Sirenix.OdinInspector.SelfValidationResult/ContextMenuItem>");
+      }
 
       [CallerCount(2702)]
       [CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -1,8 +1,8 @@
 using System;
-using UnhollowerBaseLib;
-using UnhollowerBaseLib.Attributes;
-using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Common.XrefScans;
 
 /// <summary>
 /// Binds the assembly's module type, which is looked up under an empty namespace.

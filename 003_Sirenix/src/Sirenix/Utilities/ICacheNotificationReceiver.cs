@@ -1,13 +1,17 @@
 using System;
-using UnhollowerBaseLib;
-using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
-using UnhollowerRuntimeLib;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Sirenix.Utilities
 {
 	public partial class ICacheNotificationReceiver : Il2CppObjectBase
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_OnFreed_Public_Abstract_Virtual_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnClaimed_Public_Abstract_Virtual_New_Void_0;
+
 		[CallerCount(0)]
 		public unsafe void OnFreed()
 		{

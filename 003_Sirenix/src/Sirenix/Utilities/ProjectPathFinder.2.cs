@@ -10,5 +10,5 @@ namespace Sirenix.Utilities;
 /// <summary>
 /// Empty on purpose: an asset of this type marks where the library's files sit.
 /// </summary>
-public class ProjectPathFinder : ScriptableObject {
+public partial class ProjectPathFinder : ScriptableObject {
 }

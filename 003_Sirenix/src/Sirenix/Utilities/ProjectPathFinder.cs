@@ -5,6 +5,8 @@ namespace Sirenix.Utilities
 {
     public partial class ProjectPathFinder : ScriptableObject
     {
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Allocates a native instance first, then runs its native parameterless constructor; a
         /// native exception surfaces as a managed throw.
@@ -13,9 +15,9 @@ namespace Sirenix.Utilities
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 73788, RefRangeEnd = 73799, XrefRangeStart = 73788, XrefRangeEnd = 73799, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe ProjectPathFinder() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sirenix.Utilities.ProjectPathFinder>.NativeClassPtr))
         {
-            IntPtr ex;
+            IntPtr ex = IntPtr.Zero;
             void** __params = null;
-            _ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Sirenix.Utilities.ProjectPathFinder.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out ex);
+            _ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Sirenix.Utilities.ProjectPathFinder.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref ex);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Sirenix.Utilities
 {
-    public class IImmutableList : Il2CppObjectBase
+    public partial class IImmutableList : Il2CppObjectBase
     {
         static IImmutableList()
         {
@@ -16,6 +16,8 @@ namespace Sirenix.Utilities
     }
     public partial class IImmutableList<T> : Il2CppObjectBase
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_Item_Public_Abstract_Virtual_New_get_T_Int32_0;
+
         static IImmutableList()
         {
             // Builds the closed generic class at run time: it takes the open IImmutableList`1
@@ -35,7 +37,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 {
     private static readonly global::System.IntPtr NativeFieldInfoPtr__83843267F79E9F8816E76A442D8E5C1457F5E016;
 
-    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Size = 18)]
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=18")]
     public struct ValueTypeNPrivateSealedUnique
     {
@@ -63,7 +65,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
         {
             _PrivateImplementationDetails_.ValueTypeNPrivateSealedUnique __result;
             // Copies the static field's value into the local struct. The struct declares no
-            // fields, so its managed size need not match the native size.
+            // fields, so its layout gives it the native size (18 bytes) for the copy to fit.
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__83843267F79E9F8816E76A442D8E5C1457F5E016, &__result);
             return __result;
         }

@@ -11,9 +11,9 @@ namespace Sirenix.Utilities
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ex;
+                IntPtr ex = IntPtr.Zero;
                 IntPtr* __params = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out ex);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref ex);
                 // Turns a native exception reported through ex into a managed throw before the
                 // result pointer is read.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -25,12 +25,12 @@ namespace Sirenix.Utilities
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ex;
+                IntPtr ex = IntPtr.Zero;
                 var __params = stackalloc IntPtr[1];
                 // The managed string is converted to a native string before being passed as the
                 // single argument.
                 __params[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Version_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out ex);
+                _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Version_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref ex);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
             }
         }
@@ -61,8 +61,8 @@ namespace Sirenix.Utilities
         {
             var __params = stackalloc IntPtr[1];
             __params[0] = IL2CPP.ManagedStringToIl2Cpp(version);
-            IntPtr ex;
-            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out ex);
+            IntPtr ex = IntPtr.Zero;
+            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref ex);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
