@@ -24,10 +24,10 @@ internal static unsafe class GameClasses
         columnSize.AddField("ColumnType", columnType);
         columnSize.AddField("Value", Single);
         // Auto is the first column type with no size: a zeroed ColumnSize, boxed as a getter returns it.
-        columnSize.AddMethod("get_Auto", 100663359, "Sirenix.OdinInspector.ColumnSize", (self, args) => New(columnSize), true);
-        columnSize.AddMethod(".ctor", 100663360, "System.Void", null, false, (columnType, "columnType"), (Single, "value"));
-        columnSize.AddMethod("Percent", 100663361, "Sirenix.OdinInspector.ColumnSize", null, true, (Single, "percent"));
-        columnSize.AddMethod("Pixel", 100663362, "Sirenix.OdinInspector.ColumnSize", null, true, (Single, "pixels"));
+        columnSize.AddMethod("get_Auto", 100663359, "Sirenix.OdinInspector.ColumnSize", (self, args) => New(columnSize));
+        columnSize.AddMethod(".ctor", 100663360, "System.Void", null, (columnType, "columnType"), (Single, "value"));
+        columnSize.AddMethod("Percent", 100663361, "Sirenix.OdinInspector.ColumnSize", null, (Single, "percent"));
+        columnSize.AddMethod("Pixel", 100663362, "Sirenix.OdinInspector.ColumnSize", null, (Single, "pixels"));
         columnSize.AddMethod("ToString", 100663363, "System.String");
 
         foreach (var (name, token) in new[] { ("DisableInAttribute", 100663373u), ("DisallowModificationsInAttribute", 100663381u),
@@ -35,7 +35,7 @@ internal static unsafe class GameClasses
         {
             var cls = NativeRuntime.Define(Attributes, Odin, name, Attribute);
             cls.AddField("PrefabKind", prefabKind);
-            cls.AddMethod(".ctor", token, "System.Void", null, false, (prefabKind, "prefabKind"));
+            cls.AddMethod(".ctor", token, "System.Void", null, (prefabKind, "prefabKind"));
         }
 
         foreach (var (name, token) in new[] { ("DoNotDrawAsReferenceAttribute", 100663333u), ("DontValidateAttribute", 100663334u),
@@ -48,18 +48,18 @@ internal static unsafe class GameClasses
             var cls = NativeRuntime.Define(Attributes, Odin, name, showInInspector);
             cls.AddField("Action", String);
             cls.AddMethod(".ctor", token, "System.Void");
-            cls.AddMethod(".ctor", token + 1, "System.Void", null, false, (String, "action"));
+            cls.AddMethod(".ctor", token + 1, "System.Void", null, (String, "action"));
         }
         var onStateUpdate = NativeRuntime.Define(Attributes, Odin, "OnStateUpdateAttribute", Attribute);
         onStateUpdate.AddField("Action", String);
-        onStateUpdate.AddMethod(".ctor", 100663367, "System.Void", null, false, (String, "action"));
+        onStateUpdate.AddMethod(".ctor", 100663367, "System.Void", null, (String, "action"));
 
         var onCollectionChanged = NativeRuntime.Define(Attributes, Odin, "OnCollectionChangedAttribute", Attribute);
         onCollectionChanged.AddField("Before", String);
         onCollectionChanged.AddField("After", String);
         onCollectionChanged.AddMethod(".ctor", 100663360, "System.Void");
-        onCollectionChanged.AddMethod(".ctor", 100663361, "System.Void", null, false, (String, "after"));
-        onCollectionChanged.AddMethod(".ctor", 100663362, "System.Void", null, false, (String, "before"), (String, "after"));
+        onCollectionChanged.AddMethod(".ctor", 100663361, "System.Void", null, (String, "after"));
+        onCollectionChanged.AddMethod(".ctor", 100663362, "System.Void", null, (String, "before"), (String, "after"));
 
         foreach (var (name, token) in new[] { ("RequiredInPrefabAssetsAttribute", 100663595u), ("RequiredInPrefabInstancesAttribute", 100663599u) })
         {
@@ -67,14 +67,14 @@ internal static unsafe class GameClasses
             cls.AddField("ErrorMessage", String);
             cls.AddField("MessageType", infoMessageType);
             cls.AddMethod(".ctor", token, "System.Void");
-            cls.AddMethod(".ctor", token + 1, "System.Void", null, false, (String, "errorMessage"), (infoMessageType, "messageType"));
-            cls.AddMethod(".ctor", token + 2, "System.Void", null, false, (String, "errorMessage"));
-            cls.AddMethod(".ctor", token + 3, "System.Void", null, false, (infoMessageType, "messageType"));
+            cls.AddMethod(".ctor", token + 1, "System.Void", null, (String, "errorMessage"), (infoMessageType, "messageType"));
+            cls.AddMethod(".ctor", token + 2, "System.Void", null, (String, "errorMessage"));
+            cls.AddMethod(".ctor", token + 3, "System.Void", null, (infoMessageType, "messageType"));
         }
 
         var propertyGroup = NativeRuntime.Define(Attributes, Odin, "PropertyGroupAttribute", Attribute);
         // The base combines nothing; a group that has values to combine overrides it.
-        propertyGroup.AddMethod("CombineValuesWith", 0, "System.Void", (self, args) => IntPtr.Zero, false, (propertyGroup, "other"));
+        propertyGroup.AddMethod("CombineValuesWith", 0, "System.Void", (self, args) => IntPtr.Zero, (propertyGroup, "other"));
         foreach (var (name, token) in new[] { ("HideIfGroupAttribute", 100663342u), ("ShowIfGroupAttribute", 100663411u) })
         {
             var cls = NativeRuntime.Define(Attributes, Odin, name, propertyGroup);
@@ -83,20 +83,20 @@ internal static unsafe class GameClasses
             cls.AddField("<MemberName>k__BackingField", String);
             cls.AddField("<Condition>k__BackingField", String);
             cls.AddMethod("get_Animate", token, "System.Boolean");
-            cls.AddMethod("set_Animate", token + 1, "System.Void", null, false, (Boolean, "value"));
+            cls.AddMethod("set_Animate", token + 1, "System.Void", null, (Boolean, "value"));
             cls.AddMethod("get_MemberName", token + 2, "System.String");
-            cls.AddMethod("set_MemberName", token + 3, "System.Void", null, false, (String, "value"));
+            cls.AddMethod("set_MemberName", token + 3, "System.Void", null, (String, "value"));
             cls.AddMethod("get_Condition", token + 4, "System.String");
-            cls.AddMethod("set_Condition", token + 5, "System.Void", null, false, (String, "value"));
-            cls.AddMethod(".ctor", token + 6, "System.Void", null, false, (String, "memberName"), (Boolean, "animate"));
-            cls.AddMethod(".ctor", token + 7, "System.Void", null, false, (String, "memberName"), (Object, "value"), (Boolean, "animate"));
-            cls.AddMethod("CombineValuesWith", token + 8, "System.Void", (self, args) => IntPtr.Zero, false, (propertyGroup, "other"));
+            cls.AddMethod("set_Condition", token + 5, "System.Void", null, (String, "value"));
+            cls.AddMethod(".ctor", token + 6, "System.Void", null, (String, "memberName"), (Boolean, "animate"));
+            cls.AddMethod(".ctor", token + 7, "System.Void", null, (String, "memberName"), (Object, "value"), (Boolean, "animate"));
+            cls.AddMethod("CombineValuesWith", token + 8, "System.Void", (self, args) => IntPtr.Zero, (propertyGroup, "other"));
         }
 
         var odinDesignerBinding = NativeRuntime.Define(Attributes, Odin, "OdinDesignerBindingAttribute", Attribute);
         odinDesignerBinding.AddField("MemberNames", ArrayOf(String));
-        odinDesignerBinding.AddMethod(".ctor", 100663534, "System.Void", null, false, (ArrayOf(String), "memberNames"));
-        odinDesignerBinding.AddMethod("GetBindingMemberInfo", 100663535, "System.Reflection.MemberInfo", null, false, (Type, "type"), (Int32, "index"));
+        odinDesignerBinding.AddMethod(".ctor", 100663534, "System.Void", null, (ArrayOf(String), "memberNames"));
+        odinDesignerBinding.AddMethod("GetBindingMemberInfo", 100663535, "System.Reflection.MemberInfo", null, (Type, "type"), (Int32, "index"));
 
         var selfValidationResult = NativeRuntime.Define(Attributes, Odin, "SelfValidationResult", Object);
         var resultItem = DefineNested(selfValidationResult, "ResultItem", ValueType);
@@ -107,7 +107,7 @@ internal static unsafe class GameClasses
         var path = contextMenuItem.AddField("Path", String);
         contextMenuItem.AddField("On", Boolean);
         contextMenuItem.AddField("OnClick", Action);
-        NativeRuntime.Define(Attributes, Odin, "ISelfValidator", null).AddMethod("Validate", 100663710, "System.Void", null, false, (selfValidationResult, "result"));
+        NativeRuntime.Define(Attributes, Odin, "ISelfValidator", null).AddMethod("Validate", 100663710, "System.Void", null, (selfValidationResult, "result"));
 
         var extensions = NativeRuntime.Define(Attributes, Odin, "SelfValidationResultItemExtensions", Object);
         // WithMetaData records the metadata on the item it was given by reference, and returns that same item.
@@ -120,9 +120,9 @@ internal static unsafe class GameClasses
             *(IntPtr*)(item + resultItem.FindField("MetaDataAttributes").Offset) = args[1];
             return item + HeaderSize;
         };
-        extensions.AddMethod("WithMetaData", 0, resultItem.FullName + "&", WithMetaData(true), true,
+        extensions.AddMethod("WithMetaData", 0, resultItem.FullName + "&", WithMetaData(true),
             (ByRef(resultItem), "resultItem"), (String, "name"), (Object, "value"), (ArrayOf(Attribute), "attributes"));
-        extensions.AddMethod("WithMetaData", 0, resultItem.FullName + "&", WithMetaData(false), true,
+        extensions.AddMethod("WithMetaData", 0, resultItem.FullName + "&", WithMetaData(false),
             (ByRef(resultItem), "resultItem"), (Object, "value"), (ArrayOf(Attribute), "attributes"));
         // A closure's context-click items: one item made of what the closure captured, or none without a path.
         string itemsType = "System.Collections.Generic.IEnumerable`1<" + contextMenuItem.FullName + ">";
@@ -153,20 +153,20 @@ internal static unsafe class GameClasses
         receiver.AddMethod("OnFreed", 100664013, "System.Void");
         receiver.AddMethod("OnClaimed", 100664014, "System.Void");
         NativeRuntime.Define(Utilities, "Sirenix.Utilities", "IImmutableList", null);
-        NativeRuntime.Define(Utilities, "Sirenix.Utilities", "IImmutableList`1", null).AddMethod("get_Item", 0x60002D1, "T", null, false, (Int32, "index"));
+        NativeRuntime.Define(Utilities, "Sirenix.Utilities", "IImmutableList`1", null).AddMethod("get_Item", 0x60002D1, "T", null, (Int32, "index"));
 
         var buildVersion = NativeRuntime.Define(Utilities, "Sirenix.Utilities", "SirenixBuildVersionAttribute", Attribute);
         buildVersion.AddField("<Version>k__BackingField", String);
         buildVersion.AddMethod("get_Version", 100664227, "System.String");
-        buildVersion.AddMethod("set_Version", 100664228, "System.Void", null, false, (String, "value"));
-        buildVersion.AddMethod(".ctor", 100664229, "System.Void", null, false, (String, "version"));
+        buildVersion.AddMethod("set_Version", 100664228, "System.Void", null, (String, "value"));
+        buildVersion.AddMethod(".ctor", 100664229, "System.Void", null, (String, "version"));
 
         var scriptableObject = NativeRuntime.Define("UnityEngine.CoreModule.dll", "UnityEngine", "ScriptableObject", Object);
         NativeRuntime.Define(Utilities, "Sirenix.Utilities", "ProjectPathFinder", scriptableObject).AddMethod(".ctor", 100664219, "System.Void");
 
         NativeRuntime.Define(Utilities, "", "<Module>", null);
         var details = NativeRuntime.Define(Utilities, "", "<PrivateImplementationDetails>", Object);
-        details.AddField("83843267F79E9F8816E76A442D8E5C1457F5E016", DefineNested(details, "__StaticArrayInitTypeSize=18", ValueType, 18), true);
+        details.AddField("83843267F79E9F8816E76A442D8E5C1457F5E016", DefineNested(details, "__StaticArrayInitTypeSize=18", ValueType, 18));
 
         foreach (var (name, fields) in new[] { ("AddressAttribute", new[] { "RVA", "Offset", "VA", "Slot" }), ("AttributeAttribute", new[] { "Name", "RVA", "Offset" }),
             ("FieldOffsetAttribute", new[] { "Offset" }), ("MetadataOffsetAttribute", new[] { "Offset" }), ("TokenAttribute", new[] { "Token" }) })
@@ -176,6 +176,6 @@ internal static unsafe class GameClasses
                 cls.AddField(field, String);
             cls.AddMethod(".ctor", 0, "System.Void");
         }
-        NativeRuntime.Define(Utilities, "Cpp2IlInjected", "AnalysisFailedException", Exception).AddMethod(".ctor", 0, "System.Void", null, false, (String, "message"));
+        NativeRuntime.Define(Utilities, "Cpp2IlInjected", "AnalysisFailedException", Exception).AddMethod(".ctor", 0, "System.Void", null, (String, "message"));
     }
 }

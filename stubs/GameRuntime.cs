@@ -32,7 +32,6 @@ public sealed class NativeMethod
     public NativeClass Class;
     public string Name, ReturnType;
     public uint Token;
-    public bool IsStatic;
     public NativeClass[] Params;
     public string[] ParamNames;
     public NativeBody Body;
@@ -51,8 +50,6 @@ public sealed class NativeClass
     public bool IsValueType;
     public int InstanceSize = NativeRuntime.HeaderSize, StaticSize;
     public IntPtr StaticData;
-    public bool Initialized;
-    public NativeBody StaticConstructor;
     public readonly List<NativeField> Fields = new();
     public readonly List<NativeMethod> Methods = new();
     public readonly List<NativeClass> Nested = new(), Interfaces = new();
@@ -100,11 +97,11 @@ public sealed class NativeClass
     }
 
     /// <summary>Adds a method; a null body gets the plain one its name says (see NativeRuntime.DefaultBody).</summary>
-    public NativeMethod AddMethod(string name, uint token, string returnType, NativeBody body = null, bool isStatic = false, params (NativeClass Type, string Name)[] parameters)
+    public NativeMethod AddMethod(string name, uint token, string returnType, NativeBody body = null, params (NativeClass Type, string Name)[] parameters)
     {
         var method = new NativeMethod
         {
-            Class = this, Name = name, Token = token, ReturnType = returnType, IsStatic = isStatic,
+            Class = this, Name = name, Token = token, ReturnType = returnType,
             Params = parameters.Select(p => p.Type).ToArray(), ParamNames = parameters.Select(p => p.Name).ToArray(),
         };
         method.Body = body ?? NativeRuntime.DefaultBody(method);
@@ -118,6 +115,7 @@ public sealed class NativeClass
         (string.Equals(f.Name, name, StringComparison.OrdinalIgnoreCase) || string.Equals(f.Name, "_" + name, StringComparison.OrdinalIgnoreCase)
         || string.Equals(f.Name, "<" + name + ">k__BackingField", StringComparison.OrdinalIgnoreCase)));
 
+    /// <summary>Whether the class is the other class, derives from it, or implements it.</summary>
     public bool Is(NativeClass other) => Hierarchy().Any(c => c == other || c.Interfaces.Contains(other));
 
     static int Align(int value, int align) => (value + align - 1) / align * align;
@@ -131,14 +129,13 @@ public static unsafe class NativeRuntime
     static readonly List<NativeClass> classes = new();
     static readonly Dictionary<IntPtr, IntPtr> typeObjects = new();
 
-    public static readonly NativeClass Object, ValueType, String, Void, Boolean, Int32, Single, IntPtrClass, Type, RuntimeTypeHandle, Exception, Attribute, Action;
+    public static readonly NativeClass Object, ValueType, String, Boolean, Int32, Single, IntPtrClass, Type, RuntimeTypeHandle, Exception, Attribute, Action;
 
     static NativeRuntime()
     {
         Object = Define("mscorlib.dll", "System", "Object", null);
         ValueType = Define("mscorlib.dll", "System", "ValueType", Object);
         String = Define("mscorlib.dll", "System", "String", Object);
-        Void = Define("mscorlib.dll", "System", "Void", ValueType);
         Boolean = Define("mscorlib.dll", "System", "Boolean", ValueType, 1);
         Int32 = Define("mscorlib.dll", "System", "Int32", ValueType, 4);
         Single = Define("mscorlib.dll", "System", "Single", ValueType, 4);
@@ -149,18 +146,18 @@ public static unsafe class NativeRuntime
         Action = Define("mscorlib.dll", "System", "Action", Object);
         Exception = Define("mscorlib.dll", "System", "Exception", Object);
         Exception.AddField("_message", String);
-        Exception.AddMethod(".ctor", 0, "System.Void", null, false, (String, "message"));
+        Exception.AddMethod(".ctor", 0, "System.Void", null, (String, "message"));
         Exception.AddMethod("get_Message", 0, "System.String");
         Type = Define("mscorlib.dll", "System", "Type", Object);
         Type.AddField("_typeHandle", RuntimeTypeHandle);
-        Type.AddMethod("internal_from_handle", 0, "System.Type", (self, args) => TypeObject(*(IntPtr*)*args), true, (IntPtrClass, "handle"));
+        Type.AddMethod("internal_from_handle", 0, "System.Type", (self, args) => TypeObject(*(IntPtr*)*args), (IntPtrClass, "handle"));
         Type.AddMethod("get_TypeHandle", 0, "System.RuntimeTypeHandle");
         Type.AddMethod("MakeGenericType", 0, "System.Type", (self, args) =>
         {
             IntPtr array = *args;
             var arguments = Enumerable.Range(0, ArrayLength(array)).Select(i => ClassOfType(*(IntPtr*)GetField(((IntPtr*)ArrayData(array))[i], "_typeHandle")));
             return TypeObject(Close(ClassOfType(*(IntPtr*)GetField(self, "_typeHandle")), arguments.ToArray()).TypePtr);
-        }, false, (ArrayOf(Type), "typeArguments"));
+        }, (ArrayOf(Type), "typeArguments"));
         GameClasses.Define();
     }
 
@@ -261,25 +258,13 @@ public static unsafe class NativeRuntime
     /// <summary>The address of an instance field of an object, found by name along its class hierarchy.</summary>
     public static IntPtr GetField(IntPtr obj, string name) => obj + ClassOfObject(obj).FindField(name).Offset;
 
-    /// <summary>The address of a static field's value, after the class has been initialised.</summary>
+    /// <summary>The address of a static field's value.</summary>
     public static IntPtr StaticFieldAddress(NativeField field)
     {
-        InitClass(field.Class);
         lock (field.Class)
             if (field.Class.StaticData == IntPtr.Zero)
                 field.Class.StaticData = Allocate(Math.Max(field.Class.StaticSize, 1));
         return field.Class.StaticData + field.Offset;
-    }
-
-    public static void InitClass(NativeClass cls)
-    {
-        lock (cls)
-        {
-            if (cls.Initialized)
-                return;
-            cls.Initialized = true;
-        }
-        cls.StaticConstructor?.Invoke(IntPtr.Zero, null);
     }
 
     /// <summary>The one Type object of a type, made on first request.</summary>
@@ -310,7 +295,7 @@ public static unsafe class NativeRuntime
                 GenericDefinition = definition, GenericArguments = arguments, InstanceSize = definition.InstanceSize,
             };
             foreach (var m in definition.Methods)
-                closed.AddMethod(m.Name, m.Token, m.ReturnType, m.Body, m.IsStatic, m.Params.Zip(m.ParamNames).ToArray());
+                closed.AddMethod(m.Name, m.Token, m.ReturnType, m.Body, m.Params.Zip(m.ParamNames).ToArray());
             closed.Interfaces.AddRange(definition.Interfaces);
             classes.Add(closed);
             return closed;
@@ -318,15 +303,14 @@ public static unsafe class NativeRuntime
     }
 
     /// <summary>The method that runs for a call on this object: the override in its runtime class, or the
-    /// implementation of an interface method, found by name and parameter types.</summary>
-    public static NativeMethod VirtualMethod(IntPtr obj, NativeMethod method) =>
-        ClassOfObject(obj).Hierarchy().SelectMany(c => c.Methods)
-            .FirstOrDefault(m => m.Name == method.Name && m.Params.SequenceEqual(method.Params)) ?? method;
+    /// implementation of an interface method, found by name and parameter types. An object whose class
+    /// neither derives from the method's class nor implements it has no such slot: the method stays.</summary>
+    public static NativeMethod VirtualMethod(IntPtr obj, NativeMethod method) => !ClassOfObject(obj).Is(method.Class) ? method
+        : ClassOfObject(obj).Hierarchy().SelectMany(c => c.Methods).First(m => m.Name == method.Name && m.Params.SequenceEqual(method.Params));
 
     /// <summary>Runs a method's body. A body that throws hands back a native exception object instead.</summary>
     public static IntPtr Invoke(NativeMethod method, IntPtr obj, IntPtr* args, ref IntPtr exception)
     {
-        InitClass(method.Class);
         method.Receivers.Enqueue(obj);
         try
         {

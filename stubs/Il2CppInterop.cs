@@ -67,7 +67,8 @@ namespace Il2CppInterop.Runtime
         public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) =>
             NativeRuntime.VirtualMethod(obj, NativeRuntime.MethodOf(method)).Ptr;
 
-        public static void il2cpp_runtime_class_init(IntPtr klass) => NativeRuntime.InitClass(NativeRuntime.ClassOf(klass));
+        // No stand-in class has a native static constructor to run; the class only has to exist.
+        public static void il2cpp_runtime_class_init(IntPtr klass) => NativeRuntime.ClassOf(klass);
 
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, ref IntPtr exc) =>
             NativeRuntime.Invoke(NativeRuntime.MethodOf(method), obj, (IntPtr*)param, ref exc);

@@ -80,7 +80,7 @@ public unsafe class Part001Tests
             // A native subclass, as a game may hold, whose override keeps what it was combined with.
             var combining = Host.Class("Combining" + type.Name, Host.Odin(type.Name));
             combining.AddMethod("CombineValuesWith", 0, "System.Void", (self, args) => NativeRuntime.Store(self, combining.FindField("Value"), *args),
-                false, (Host.Odin("PropertyGroupAttribute"), "other"));
+                (Host.Odin("PropertyGroupAttribute"), "other"));
             var obj = NativeRuntime.New(combining);
             dynamic group = Activator.CreateInstance(type, obj);
             group.MemberName = "Member";
@@ -118,7 +118,7 @@ public unsafe class Part001Tests
         var resultClass = Host.Odin("SelfValidationResult");
         var validator = Host.Class("Validator", Host.Odin("ISelfValidator"));
         var seen = validator.AddField("seen", resultClass);
-        validator.AddMethod("Validate", 0, "System.Void", (self, args) => NativeRuntime.Store(self, seen, *args), false, (resultClass, "result"));
+        validator.AddMethod("Validate", 0, "System.Void", (self, args) => NativeRuntime.Store(self, seen, *args), (resultClass, "result"));
         var obj = NativeRuntime.New(validator);
         var result = new SelfValidationResult(NativeRuntime.New(resultClass));
         new ISelfValidator(obj).Validate(result);

@@ -123,10 +123,6 @@ namespace Sirenix.OdinInspector {
       private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
       private static readonly IntPtr NativeMethodInfoPtr__WithContextClick_b__0_Internal_IEnumerable_1_ContextMenuItem_0;
 
-      /// <summary>
-      /// Allocates a native object and then runs its native constructor. Allocation alone does not
-      /// run the constructor body.
-      /// </summary>
       static __c__DisplayClass6_0()
       {
         // The closure is a nested class of the extensions class, found by its native name.
@@ -138,6 +134,10 @@ namespace Sirenix.OdinInspector {
         NativeMethodInfoPtr__WithContextClick_b__0_Internal_IEnumerable_1_ContextMenuItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr, isGeneric: false, "<WithContextClick>b__0", "System.Collections.Generic.IEnumerable`1<Sirenix.OdinInspector.SelfValidationResult/ContextMenuItem>");
       }
 
+      /// <summary>
+      /// Allocates a native object and then runs its native constructor. Allocation alone does not
+      /// run the constructor body.
+      /// </summary>
       [CallerCount(2702)]
       [CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
       public unsafe __c__DisplayClass6_0()
