@@ -166,7 +166,7 @@ internal static unsafe class GameClasses
 
         NativeRuntime.Define(Utilities, "", "<Module>", null);
         var details = NativeRuntime.Define(Utilities, "", "<PrivateImplementationDetails>", Object);
-        details.AddField("83843267F79E9F8816E76A442D8E5C1457F5E016", DefineNested(details, "__StaticArrayInitTypeSize=18", ValueType, 18));
+        details.AddField("83843267F79E9F8816E76A442D8E5C1457F5E016", DefineNested(details, "__StaticArrayInitTypeSize=18", ValueType, 18), isStatic: true);
 
         foreach (var (name, fields) in new[] { ("AddressAttribute", new[] { "RVA", "Offset", "VA", "Slot" }), ("AttributeAttribute", new[] { "Name", "RVA", "Offset" }),
             ("FieldOffsetAttribute", new[] { "Offset" }), ("MetadataOffsetAttribute", new[] { "Offset" }), ("TokenAttribute", new[] { "Token" }) })
