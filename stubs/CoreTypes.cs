@@ -1,6 +1,6 @@
 // Stand-in for the wrapper types generated from the game's core assemblies (mscorlib and Unity's
-// core module) and for the dummy-assembly attribute, with only the members the wrappers use. Each
-// binds its native class in the stand-in runtime, as a generated wrapper does.
+// core module) and for the dummy-assembly attribute, with only the members the wrappers use. Those
+// whose class pointer is read bind their native class in the stand-in runtime, as generated wrappers do.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -28,8 +28,6 @@ namespace Il2CppSystem
 
     public class Exception : Object
     {
-        static Exception() => Il2CppClassPointerStore<Exception>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Exception");
-
         public Exception(IntPtr pointer) : base(pointer)
         {
         }
@@ -37,8 +35,6 @@ namespace Il2CppSystem
 
     public sealed class Action : Object
     {
-        static Action() => Il2CppClassPointerStore<Action>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action");
-
         public Action(IntPtr pointer) : base(pointer)
         {
         }
@@ -112,8 +108,6 @@ namespace UnityEngine
 {
     public class ScriptableObject : Il2CppSystem.Object
     {
-        static ScriptableObject() => Il2CppClassPointerStore<ScriptableObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "ScriptableObject");
-
         public ScriptableObject(IntPtr pointer) : base(pointer)
         {
         }
