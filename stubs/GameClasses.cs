@@ -30,20 +30,20 @@ internal static unsafe class GameClasses
         columnSize.AddMethod("Pixel", 100663362, "Sirenix.OdinInspector.ColumnSize", null, (Single, "pixels"));
         columnSize.AddMethod("ToString", 100663363, "System.String");
 
-        foreach (var (name, token) in new[] { ("DisableInAttribute", 100663373u), ("DisallowModificationsInAttribute", 100663381u),
-            ("EnableInAttribute", 100663405u), ("HideInAttribute", 100663435u), ("ShowInAttribute", 100663637u) })
+        foreach (var (name, token) in new[] { ("DisableInAttribute", 100663373), ("DisallowModificationsInAttribute", 100663381),
+            ("EnableInAttribute", 100663405), ("HideInAttribute", 100663435), ("ShowInAttribute", 100663637) })
         {
             var cls = NativeRuntime.Define(Attributes, Odin, name, Attribute);
             cls.AddField("PrefabKind", prefabKind);
             cls.AddMethod(".ctor", token, "System.Void", null, (prefabKind, "prefabKind"));
         }
 
-        foreach (var (name, token) in new[] { ("DoNotDrawAsReferenceAttribute", 100663333u), ("DontValidateAttribute", 100663334u),
-            ("HideDuplicateReferenceBoxAttribute", 100663341u), ("ExcludeInOdinDesignerAttribute", 100663423u) })
+        foreach (var (name, token) in new[] { ("DoNotDrawAsReferenceAttribute", 100663333), ("DontValidateAttribute", 100663334),
+            ("HideDuplicateReferenceBoxAttribute", 100663341), ("ExcludeInOdinDesignerAttribute", 100663423) })
             NativeRuntime.Define(Attributes, Odin, name, Attribute).AddMethod(".ctor", token, "System.Void");
 
         var showInInspector = NativeRuntime.Define(Attributes, Odin, "ShowInInspectorAttribute", Attribute);
-        foreach (var (name, token) in new[] { ("OnInspectorDisposeAttribute", 100663363u), ("OnInspectorInitAttribute", 100663365u) })
+        foreach (var (name, token) in new[] { ("OnInspectorDisposeAttribute", 100663363), ("OnInspectorInitAttribute", 100663365) })
         {
             var cls = NativeRuntime.Define(Attributes, Odin, name, showInInspector);
             cls.AddField("Action", String);
@@ -61,7 +61,7 @@ internal static unsafe class GameClasses
         onCollectionChanged.AddMethod(".ctor", 100663361, "System.Void", null, (String, "after"));
         onCollectionChanged.AddMethod(".ctor", 100663362, "System.Void", null, (String, "before"), (String, "after"));
 
-        foreach (var (name, token) in new[] { ("RequiredInPrefabAssetsAttribute", 100663595u), ("RequiredInPrefabInstancesAttribute", 100663599u) })
+        foreach (var (name, token) in new[] { ("RequiredInPrefabAssetsAttribute", 100663595), ("RequiredInPrefabInstancesAttribute", 100663599) })
         {
             var cls = NativeRuntime.Define(Attributes, Odin, name, Attribute);
             cls.AddField("ErrorMessage", String);
@@ -75,7 +75,7 @@ internal static unsafe class GameClasses
         var propertyGroup = NativeRuntime.Define(Attributes, Odin, "PropertyGroupAttribute", Attribute);
         // The base combines nothing; a group that has values to combine overrides it.
         propertyGroup.AddMethod("CombineValuesWith", 0, "System.Void", (self, args) => IntPtr.Zero, (propertyGroup, "other"));
-        foreach (var (name, token) in new[] { ("HideIfGroupAttribute", 100663342u), ("ShowIfGroupAttribute", 100663411u) })
+        foreach (var (name, token) in new[] { ("HideIfGroupAttribute", 100663342), ("ShowIfGroupAttribute", 100663411) })
         {
             var cls = NativeRuntime.Define(Attributes, Odin, name, propertyGroup);
             cls.AddField("Value", Object);
@@ -153,7 +153,7 @@ internal static unsafe class GameClasses
         receiver.AddMethod("OnFreed", 100664013, "System.Void");
         receiver.AddMethod("OnClaimed", 100664014, "System.Void");
         NativeRuntime.Define(Utilities, "Sirenix.Utilities", "IImmutableList", null);
-        NativeRuntime.Define(Utilities, "Sirenix.Utilities", "IImmutableList`1", null).AddMethod("get_Item", 0x60002D1, "T", null, (Int32, "index"));
+        NativeRuntime.Define(Utilities, "Sirenix.Utilities", "IImmutableList`1", null).AddMethod("get_Item", 0x60002D3, "T", null, (Int32, "index"));
 
         var buildVersion = NativeRuntime.Define(Utilities, "Sirenix.Utilities", "SirenixBuildVersionAttribute", Attribute);
         buildVersion.AddField("<Version>k__BackingField", String);

@@ -31,7 +31,7 @@ public sealed class NativeMethod
     public IntPtr Ptr;
     public NativeClass Class;
     public string Name, ReturnType;
-    public uint Token;
+    public int Token;
     public NativeClass[] Params;
     public string[] ParamNames;
     public NativeBody Body;
@@ -97,7 +97,7 @@ public sealed class NativeClass
     }
 
     /// <summary>Adds a method; a null body gets the plain one its name says (see NativeRuntime.DefaultBody).</summary>
-    public NativeMethod AddMethod(string name, uint token, string returnType, NativeBody body = null, params (NativeClass Type, string Name)[] parameters)
+    public NativeMethod AddMethod(string name, int token, string returnType, NativeBody body = null, params (NativeClass Type, string Name)[] parameters)
     {
         var method = new NativeMethod
         {

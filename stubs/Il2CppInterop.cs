@@ -20,7 +20,7 @@ namespace Il2CppInterop.Runtime
         public static IntPtr GetIl2CppField(IntPtr clazz, string fieldName) =>
             NativeRuntime.ClassOf(clazz).Fields.FirstOrDefault(f => f.Name == fieldName)?.Ptr ?? IntPtr.Zero;
 
-        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) =>
+        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) =>
             NativeRuntime.ClassOf(clazz).Methods.FirstOrDefault(m => m.Token == token)?.Ptr ?? IntPtr.Zero;
 
         public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using FieldOffsetAttribute = Cpp2IlInjected.FieldOffsetAttribute;
 using System.Runtime.InteropServices;
@@ -48,6 +49,9 @@ public unsafe class Part002And003Tests
         Assert.Equal(new[] { NativeRuntime.Object }, closed.GenericArguments);
         Assert.Equal(closed.TypePtr, IImmutableList<Il2CppSystem.Object>.Il2CppType.TypeHandle.value);
         Assert.Equal("IImmutableList", NativeRuntime.ClassOfType(IImmutableList.Il2CppType.TypeHandle.value).Name);
+        // The indexer getter binds to the closed class's native get_Item.
+        var getItem = typeof(IImmutableList<Il2CppSystem.Object>).GetField("NativeMethodInfoPtr_get_Item_Public_Abstract_Virtual_New_get_T_Int32_0", BindingFlags.NonPublic | BindingFlags.Static);
+        Assert.Equal(closed.Methods.Single(m => m.Name == "get_Item").Ptr, (IntPtr)getItem.GetValue(null));
     }
 
     [Fact]

@@ -44,8 +44,8 @@ public partial class OdinDesignerBindingAttribute : Il2CppSystem.Attribute
 		// The native class is initialized before its field and methods are looked up.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<OdinDesignerBindingAttribute>.NativeClassPtr);
 		NativeFieldInfoPtr_MemberNames = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OdinDesignerBindingAttribute>.NativeClassPtr, "MemberNames");
-		NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OdinDesignerBindingAttribute>.NativeClassPtr, 100663534u);
-		NativeMethodInfoPtr_GetBindingMemberInfo_Public_MemberInfo_Type_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OdinDesignerBindingAttribute>.NativeClassPtr, 100663535u);
+		NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OdinDesignerBindingAttribute>.NativeClassPtr, 100663534);
+		NativeMethodInfoPtr_GetBindingMemberInfo_Public_MemberInfo_Type_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OdinDesignerBindingAttribute>.NativeClassPtr, 100663535);
 	}
 
 	public OdinDesignerBindingAttribute(nint pointer)
