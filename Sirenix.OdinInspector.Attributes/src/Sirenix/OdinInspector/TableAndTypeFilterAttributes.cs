@@ -9,14 +9,12 @@ namespace Sirenix.OdinInspector {
 	[DontApplyToListElements]
 	public class HideInTablesDynamicAttribute : Attribute
 	{
-		// Fields
 		public string Condition;
 	}
 
 	[AttributeUsage(AttributeTargets.All)]
 	public class SubTypeFilterAttribute : Attribute
 	{
-		// Fields
 		public string[] typeFilters;
 	}
 
@@ -27,14 +25,12 @@ namespace Sirenix.OdinInspector {
 	[DontApplyToListElements]
 	public class TableColumnNameAttribute : Attribute
 	{
-		// Fields
 		public string Name;
 	}
 
 	[AttributeUsage(AttributeTargets.All)]
 	public class TypeFilter4CollectionAttribute : Attribute
 	{
-		// Fields
 		public string[] typeFilters;
 	}
 }
