@@ -19,11 +19,11 @@ public sealed class DoNotDrawAsReferenceAttribute : Il2CppSystem.Attribute
 	public unsafe DoNotDrawAsReferenceAttribute()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DoNotDrawAsReferenceAttribute>.NativeClassPtr))
 	{
-		// A non-zero num after the call means the native constructor threw, and the next line
+		// A non-zero exc after the call means the native constructor threw, and the next line
 		// rethrows it as a managed exception.
-		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint exc = default(nint);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public DoNotDrawAsReferenceAttribute(nint pointer)

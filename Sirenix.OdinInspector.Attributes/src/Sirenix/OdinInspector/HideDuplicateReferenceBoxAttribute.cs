@@ -19,9 +19,9 @@ public class HideDuplicateReferenceBoxAttribute : Il2CppSystem.Attribute
 	public unsafe HideDuplicateReferenceBoxAttribute()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HideDuplicateReferenceBoxAttribute>.NativeClassPtr))
 	{
-		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint exc = default(nint);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

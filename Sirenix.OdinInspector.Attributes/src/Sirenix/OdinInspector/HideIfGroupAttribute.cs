@@ -39,13 +39,13 @@ public class HideIfGroupAttribute : PropertyGroupAttribute
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Animate_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint exc = default(nint);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Animate_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native getter returns a boxed bool. The first byte of the unboxed data is read,
 			// and any non-zero value counts as true.
-			return *(byte*)IL2CPP.il2cpp_object_unbox(num2) != 0;
+			return *(byte*)IL2CPP.il2cpp_object_unbox(result) != 0;
 		}
 	}
 
@@ -55,25 +55,24 @@ public class HideIfGroupAttribute : PropertyGroupAttribute
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 115896, XrefRangeEnd = 115897, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MemberName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
-			return IL2CPP.Il2CppStringToManaged(num2);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint exc = default(nint);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MemberName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			nint num = default(nint);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint exc = default(nint);
 			// One argument slot, holding a pointer to the native string made from value.
 			// il2cpp_runtime_invoke reads arguments from this array in parameter order.
 			IntPtr* ptr = stackalloc IntPtr[1];
-			IntPtr* intPtr = ptr;
-			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MemberName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MemberName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
@@ -83,23 +82,22 @@ public class HideIfGroupAttribute : PropertyGroupAttribute
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
-			return IL2CPP.Il2CppStringToManaged(num2);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint exc = default(nint);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			nint num = default(nint);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint exc = default(nint);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			IntPtr* intPtr = ptr;
-			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Condition_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Condition_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
@@ -107,16 +105,15 @@ public class HideIfGroupAttribute : PropertyGroupAttribute
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 115908, XrefRangeEnd = 115913, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void CombineValuesWith(PropertyGroupAttribute other)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		nint num = default(nint);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint exc = default(nint);
 		IntPtr* ptr = stackalloc IntPtr[1];
-		IntPtr* intPtr = ptr;
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)other);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(other);
 		// CombineValuesWith is virtual on the native side, so the method is looked up on this
 		// object's runtime class to reach any override. other may be null because
 		// Il2CppObjectBaseToPtr is used here, not the NotNull variant.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CombineValuesWith_Protected_Virtual_Void_PropertyGroupAttribute_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CombineValuesWith_Protected_Virtual_Void_PropertyGroupAttribute_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public HideIfGroupAttribute(nint pointer)
@@ -148,15 +145,15 @@ public class HideIfGroupAttribute : PropertyGroupAttribute
 		{
 			// The object address plus the field offset gives the slot that holds the native
 			// reference. Zero maps to null; anything else is returned through the object pool.
-			nint num = *(nint*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value)));
-			return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
+			nint valuePtr = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value));
+			return valuePtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(valuePtr);
 		}
 		set
 		{
-			System.IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+			nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the GC write barrier so the native collector sees the new
 			// reference. A plain pointer write could leave it untracked.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

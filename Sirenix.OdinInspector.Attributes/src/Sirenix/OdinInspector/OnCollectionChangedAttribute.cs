@@ -29,14 +29,14 @@ public sealed class OnCollectionChangedAttribute : Il2CppSystem.Attribute
 		{
 			// Reads the native string pointer stored in the field and converts it to a new managed
 			// string on every call.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Before))));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Before)));
 		}
 		set
 		{
-			System.IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+			nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Converts value to a new native string and stores its pointer through the write
 			// barrier so the collector keeps it alive.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Before)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Before), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -44,13 +44,13 @@ public sealed class OnCollectionChangedAttribute : Il2CppSystem.Attribute
 	{
 		get
 		{
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_After))));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_After)));
 		}
 		set
 		{
-			System.IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+			nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The same write-barrier store as Before, applied to the After field's offset.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_After)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_After), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -59,9 +59,9 @@ public sealed class OnCollectionChangedAttribute : Il2CppSystem.Attribute
 	public unsafe OnCollectionChangedAttribute()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OnCollectionChangedAttribute>.NativeClassPtr))
 	{
-		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint exc = default(nint);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(1)]
@@ -69,13 +69,12 @@ public sealed class OnCollectionChangedAttribute : Il2CppSystem.Attribute
 	public unsafe OnCollectionChangedAttribute(string after)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OnCollectionChangedAttribute>.NativeClassPtr))
 	{
-		nint num = default(nint);
+		nint exc = default(nint);
 		// Only after is passed, as the single argument of the one-string native constructor.
 		IntPtr* ptr = stackalloc IntPtr[1];
-		IntPtr* intPtr = ptr;
-		*intPtr = IL2CPP.ManagedStringToIl2Cpp(after);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		*ptr = IL2CPP.ManagedStringToIl2Cpp(after);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(3)]
@@ -83,16 +82,14 @@ public sealed class OnCollectionChangedAttribute : Il2CppSystem.Attribute
 	public unsafe OnCollectionChangedAttribute(string before, string after)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OnCollectionChangedAttribute>.NativeClassPtr))
 	{
-		nint num = default(nint);
+		nint exc = default(nint);
 		// Two argument slots, filled in the native constructor's parameter order: before at index
 		// 0, after at index 1.
 		nint* ptr = stackalloc nint[2];
-		nint* intPtr = ptr;
-		*intPtr = IL2CPP.ManagedStringToIl2Cpp(before);
-		IntPtr* intPtr2 = intPtr + 1;
-		*intPtr2 = IL2CPP.ManagedStringToIl2Cpp(after);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		ptr[0] = IL2CPP.ManagedStringToIl2Cpp(before);
+		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(after);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public OnCollectionChangedAttribute(nint pointer)
