@@ -22,28 +22,25 @@ namespace Sirenix.Serialization.Utilities
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr val = default(System.IntPtr);
-                System.IntPtr* intPtr = (System.IntPtr*)(void*)null;
+                System.IntPtr exc = default(System.IntPtr);
                 // Resolves the override on the object's runtime class, because the token names the
                 // abstract interface method, and invoking that directly would not reach the
                 // implementation. Passing a null argument array is valid since the getter takes no
                 // parameters.
-                System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ICache.NativeMethodInfoPtr_get_Value_Public_Abstract_Virtual_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref val);
-                // Rethrows any native exception reported through val as a managed exception before
+                System.IntPtr valuePtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ICache.NativeMethodInfoPtr_get_Value_Public_Abstract_Virtual_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                // Rethrows any native exception reported through exc as a managed exception before
                 // the return value is read.
-                Il2CppException.RaiseExceptionIfNecessary(val);
-                System.IntPtr intPtr2 = num;
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 Il2CppSystem.Object result = default(Il2CppSystem.Object);
                 // A zero pointer means the cached value is null, so no wrapper is created.
-                if (num == System.IntPtr.Zero)
+                if (valuePtr == System.IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
                     // The pool returns a managed wrapper for the native object pointer.
-                    Il2CppSystem.Object val2 = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
-                    result = val2;
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(valuePtr);
                 }
                 return result;
             }
