@@ -28,15 +28,13 @@ namespace Sirenix.OdinInspector
 			[CallerCount(0)]
 			get
 			{
-				IntPtr intPtr = IntPtr.Zero;
-				var il2cppmethodInfo = ColumnSize.NativeMethodInfoPtr_get_Auto_Public_Static_get_ColumnSize_0;
-				IntPtr* ptr = null;
+				IntPtr exc = IntPtr.Zero;
 				// Static getter with no arguments, so there is no instance and the argument array
 				// is null.
-				var result = IL2CPP.il2cpp_runtime_invoke(il2cppmethodInfo, IntPtr.Zero, (void**)ptr, ref intPtr);
+				var result = IL2CPP.il2cpp_runtime_invoke(ColumnSize.NativeMethodInfoPtr_get_Auto_Public_Static_get_ColumnSize_0, IntPtr.Zero, null, ref exc);
 				// Raises any native exception before the result is unboxed, so a failed call never
 				// reaches the copy below.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native result comes back boxed; unbox it and copy the struct out by value.
 				return *(ColumnSize*)IL2CPP.il2cpp_object_unbox(result);
 			}

@@ -20,7 +20,6 @@ namespace Sirenix.OdinInspector {
       NativeMethodInfoPtr_Validate_Public_Abstract_Virtual_New_Void_SelfValidationResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISelfValidator>.NativeClassPtr, 100663710);
     }
 
-    // ctor
     public ISelfValidator(IntPtr pointer) : base(pointer) {
     }
 

@@ -66,7 +66,7 @@ public sealed class RequiredInPrefabAssetsAttribute : Il2CppSystem.Attribute
         IntPtr exc = IntPtr.Zero;
         // Null argument array, since the native constructor takes no parameters.
         void** ptr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         // Rethrows any exception from the native constructor as a managed one. The native object
         // has already been allocated by then.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -81,7 +81,7 @@ public sealed class RequiredInPrefabAssetsAttribute : Il2CppSystem.Attribute
         // One slot, holding the converted native string as the single constructor argument.
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(errorMessage);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -66,7 +66,7 @@ public sealed class RequiredInPrefabInstancesAttribute : Il2CppSystem.Attribute
         IntPtr exc = IntPtr.Zero;
         // No arguments are passed, so the argument array pointer stays null.
         void** ptr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         // A native exception raised by the constructor surfaces here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -80,7 +80,7 @@ public sealed class RequiredInPrefabInstancesAttribute : Il2CppSystem.Attribute
         // Single-slot argument array on the stack. It holds the native copy of errorMessage.
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(errorMessage);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

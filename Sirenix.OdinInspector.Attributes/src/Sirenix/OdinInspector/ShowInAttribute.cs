@@ -15,7 +15,6 @@ namespace Sirenix.OdinInspector {
     private static readonly IntPtr NativeFieldInfoPtr_PrefabKind;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_PrefabKind_0;
 
-    // ctor
     public ShowInAttribute(IntPtr pointer) : base(pointer) {
     }
 
@@ -34,7 +33,6 @@ namespace Sirenix.OdinInspector {
       }
     }
 
-    // static ctor
     static ShowInAttribute() {
       Il2CppClassPointerStore<ShowInAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sirenix.OdinInspector.Attributes.dll", "Sirenix.OdinInspector", "ShowInAttribute");
       // The class is initialised before field and method handles are resolved, so native static
