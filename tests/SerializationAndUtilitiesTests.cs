@@ -13,7 +13,7 @@ using Xunit;
 
 #pragma warning disable CS0618 // Il2CppType is obsolete in the wrappers, and still their job.
 
-public unsafe class Part002And003Tests
+public unsafe class SerializationAndUtilitiesTests
 {
     [Fact]
     public void CacheValueRunsTheImplementingGetter()

@@ -8,7 +8,7 @@ using Sirenix.OdinInspector;
 using StandIn;
 using Xunit;
 
-public unsafe class Part001Tests
+public unsafe class OdinInspectorAttributesTests
 {
     [Fact]
     public void MarkerAttributesAllocateTheirNativeClassAndRunItsConstructor()
